@@ -13,14 +13,14 @@ namespace ConsoleApplication1 {
             // With fewer than two arguments the program exits silently and creates no message.
             if (args.Length >= 2)
             {
-                var mySubjectArea = args[0];
-                var myContents = File.ReadAllText(args[1]);
-                Application work = new Application();
-                _MailItem OneEmail = (_MailItem)work.CreateItem(OlItemType.olMailItem);
-                OneEmail.Subject = mySubjectArea;
-                OneEmail.To = "recipient@mail.example";
-                OneEmail.HTMLBody = myContents;
-                OneEmail.Display(true);
+                var subject = args[0];
+                var htmlBody = File.ReadAllText(args[1]);
+                Application outlook = new Application();
+                _MailItem mail = (_MailItem)outlook.CreateItem(OlItemType.olMailItem);
+                mail.Subject = subject;
+                mail.To = "recipient@mail.example";
+                mail.HTMLBody = htmlBody;
+                mail.Display(true);
             }
         }
     }
